@@ -1,0 +1,4 @@
+/// <summary>
+/// Takes no arguments and returns nothing, so handlers must read changed values elsewhere.
+/// </summary>
+internal delegate void ColorPickerPropertyChangeFunction();
