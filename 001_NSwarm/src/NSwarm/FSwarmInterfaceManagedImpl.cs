@@ -1,0 +1,6 @@
+namespace NSwarm
+{
+	internal class FSwarmInterfaceManagedImpl
+	{
+	}
+}

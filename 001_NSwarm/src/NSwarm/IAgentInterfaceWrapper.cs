@@ -1,0 +1,6 @@
+namespace NSwarm
+{
+	internal interface IAgentInterfaceWrapper
+	{
+	}
+}
