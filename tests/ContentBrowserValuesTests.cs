@@ -6,6 +6,11 @@ namespace Tests
 {
 	public class ContentBrowserValuesTests
 	{
+		private static int[] ValuesOf(Type enumType)
+		{
+			return Enum.GetValues(enumType).Cast<object>().Select(Convert.ToInt32).ToArray();
+		}
+
 		[Fact]
 		public void DefaultsAreIdleOrInvalidInBothParts()
 		{
@@ -24,7 +29,7 @@ namespace Tests
 		[InlineData(typeof(BelnoVan.ESystemTagType), 10)]
 		public void ValidValuesFillOneToLast(Type enumType, int last)
 		{
-			var valid = Enum.GetValues(enumType).Cast<object>().Select(Convert.ToInt32).Where(v => v != 0);
+			var valid = ValuesOf(enumType).Where(v => v != 0);
 
 			Assert.Equal(Enumerable.Range(1, last), valid.OrderBy(v => v));
 		}
@@ -52,7 +57,7 @@ namespace Tests
 		public void BothPartsAgreeNameForNameAndValueForValue(Type nSwarmType, Type belnoVanType)
 		{
 			Assert.Equal(Enum.GetNames(nSwarmType), Enum.GetNames(belnoVanType));
-			Assert.Equal(Enum.GetValues(nSwarmType).Cast<object>().Select(Convert.ToInt32), Enum.GetValues(belnoVanType).Cast<object>().Select(Convert.ToInt32));
+			Assert.Equal(ValuesOf(nSwarmType), ValuesOf(belnoVanType));
 		}
 	}
 }
